@@ -5,21 +5,18 @@ namespace ESRI.ArcGIS.SchematicUI
 	/// <summary>
 	/// _INgUSymbolEvents_OnOpenEditorEventHandler
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void _INgUSymbolEvents_OnOpenEditorEventHandler();
 
 	/// <summary>
 	/// _INgUSymbolEvents_OnCloseEditorEventHandler
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void _INgUSymbolEvents_OnCloseEditorEventHandler();
 
 	/// <summary>
 	/// _INgUSymbolEvents_OnNameChangeEventHandler
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void _INgUSymbolEvents_OnNameChangeEventHandler();
 
@@ -27,7 +24,6 @@ namespace ESRI.ArcGIS.SchematicUI
 	/// _INgUSymbolEvents_OnSaveSymbolEventHandler
 	/// </summary>
 	/// <param name = "Name">Name</param>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void _INgUSymbolEvents_OnSaveSymbolEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Name);
 }
