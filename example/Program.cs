@@ -7,7 +7,7 @@ namespace Example
 	/// <summary>
 	/// Program: calls each class of the library as a caller does.
 	/// </summary>
-	class Program
+	class Program : _INgUSymbolEvents
 	{
 		static void Main(string[] args)
 		{
@@ -19,6 +19,12 @@ namespace Example
 			Console.WriteLine("Imported into " + args[0] + ": " + new SchematicImportLayersDialog().Import(0, dataset, args[0]));
 			var factory = new SchematicLayerFactory();
 			Console.WriteLine(factory.get_PublicName() + ", " + factory.get_LayerCategory() + ", can create: " + factory.get_CanCreate(dataset));
+			SymbolEditor.Raise(new Program(), 4, args[0]);
 		}
+
+		public void OnOpenEditor() { }
+		public void OnCloseEditor() { }
+		public void OnNameChange() { }
+		public void OnSaveSymbol(string Name) => Console.WriteLine("Symbol saved as " + Name);
 	}
 }

@@ -34,6 +34,19 @@ namespace Stubs
 	}
 
 	/// <summary>
+	/// SymbolEditor: calls a sink's event by dispatch id, as IDispatch::Invoke does.
+	/// </summary>
+	public static class SymbolEditor
+	{
+		public static void Raise(_INgUSymbolEvents sink, int dispId, params object[] args)
+		{
+			foreach (var method in typeof(_INgUSymbolEvents).GetMethods())
+				if (method.GetCustomAttribute<DispIdAttribute>().Value == dispId)
+					method.Invoke(sink, args);
+		}
+	}
+
+	/// <summary>
 	/// Layers: the host's layer enumeration.
 	/// </summary>
 	class Layers : IEnumLayer { }

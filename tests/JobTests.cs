@@ -38,5 +38,28 @@ namespace Tests
 			Assert.Null(factory.Create(new AttributeFunction()));
 			Assert.NotNull(factory.LoadLayers());
 		}
+
+		[Fact]
+		public void RaisesSymbolEvents()
+		{
+			var sink = new Sink();
+			SymbolEditor.Raise(sink, 4, "Feeders");
+			SymbolEditor.Raise(sink, 2);
+			SymbolEditor.Raise(sink, 1);
+			SymbolEditor.Raise(sink, 3);
+			Assert.Equal("Save Feeders Close Open Name ", sink.Record);
+		}
+
+		/// <summary>
+		/// Sink: records the events that it gets.
+		/// </summary>
+		class Sink : _INgUSymbolEvents
+		{
+			public string Record = "";
+			public void OnOpenEditor() => Record += "Open ";
+			public void OnCloseEditor() => Record += "Close ";
+			public void OnNameChange() => Record += "Name ";
+			public void OnSaveSymbol(string Name) => Record += "Save " + Name + " ";
+		}
 	}
 }
